@@ -1,0 +1,9 @@
+public class GameManager : UnityEngine.MonoBehaviour {
+	public static GameManager instance;
+
+	public bool removeAds;
+
+	void Awake() {
+		instance = this;
+	}
+}

@@ -1,0 +1,2 @@
+public class SingletonBehaviour<T> : UnityEngine.MonoBehaviour {
+}

@@ -1,0 +1,5 @@
+// Stand-in for the Unity engine.
+namespace UnityEngine {
+	public class MonoBehaviour {
+	}
+}
