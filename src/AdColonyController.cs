@@ -19,6 +19,10 @@ public class AdColonyController : UnityEngine.MonoBehaviour {
 	    );
 	}
 
+	void OnDestroy() {
+		AdColony.OnVideoFinished -= OnAdColonyAdWatched;
+	}
+
 	// Update is called once per frame
 	void Update () {
 	

@@ -12,7 +12,7 @@ namespace Prime31 {
 		public static Action<string> interstitialFailedToReceiveAdEvent;
 
 		public static void createBanner(string iosUnitId, string androidUnitId, AdMobBanner banner, AdMobLocation location) {
-			Console.WriteLine("banner " + androidUnitId + " " + banner + " " + location);
+			Console.WriteLine("banner " + androidUnitId);
 			receivedAdEvent();
 		}
 

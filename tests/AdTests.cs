@@ -17,6 +17,8 @@ public class AdTests {
 		AdColonyController adColony = Send(Send(new AdColonyController(), "Awake"), "Start");
 		Assert.True(adColony.ShowVideoAd());
 		Assert.False(adColony.ShowVideoAd());
+		Send(adColony, "OnDestroy");
+		Assert.Null(AdColony.OnVideoFinished);
 	}
 
 	[Fact]
@@ -25,7 +27,7 @@ public class AdTests {
 		adMob.ShowBanner();
 		Send(adMob, "OnLevelWasLoaded");
 		adMob.ShowBanner();
-		Assert.Equal("banner unit SmartBanner BottomCenter\nbanner removed\nbanner unit SmartBanner BottomCenter\n", output.ToString());
+		Assert.Equal("banner unit\nbanner removed\nbanner unit\n", output.ToString());
 	}
 
 	[Fact]
